@@ -94,6 +94,7 @@ namespace SquirclePlugin
             this.yoff = (int)(sf * (xsize / 2 + 20));
 
             angRB.Checked = byAngle;
+            edgRB.Checked = !byAngle;
 
             // Setting a radio button raises its CheckedChanged handler, which updates Params.type
             // and enables the matching fields.
@@ -483,6 +484,7 @@ namespace SquirclePlugin
         private void makeButton_Click(object sender, EventArgs e)  // make the polyline
         {
             makePolyline(false);
+            if (lineX.Count == 0) return; // data error: nothing to make
             getRange();
             Polyline p = new Polyline();
             double sf1=1, sf2=1, sf=1;
@@ -492,7 +494,7 @@ namespace SquirclePlugin
             if (Math.Abs(xmax - xmin) > 2.0 * ra)
             {
                 // Shrinks the shape only when its extent exceeds the requested 2·ra or 2·rb. The
-                // larger of the two factors is kept, and it stays at 1 otherwise.
+                // smaller of the two factors is kept so that both fit, and it stays at 1 otherwise.
                 sf1 = 2.0 * ra / (xmax - xmin);
             }
             if (Math.Abs(ymax - ymin) > 2.0 * rb)
@@ -500,7 +502,7 @@ namespace SquirclePlugin
                 sf2 = 2.0 * rb / (ymax - ymin);
             }
 
-            sf = Math.Max(sf1, sf2);
+            sf = Math.Min(sf1, sf2);
 
             // make polyline
 

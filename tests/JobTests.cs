@@ -121,17 +121,8 @@ namespace SquirclePlugin.Tests
             Assert.Equal("180", Get<TextBox>("nPointsTB").Text);
         }
 
-        [Fact]
-        public void Job5_UnparsableFieldIsNamedAndNothingIsMadeOrStored()
-        {
-            Set("radATB", "abc");
-            Set("origXTB", "7");
-            Assert.Equal(new[] { "|Error in data field:\nRad-X: abc" }, Click("makeButton"));
-            Assert.Empty(Drawing);
-            Assert.Equal(0.0, Params.ox);
-        }
-
         [Theory]
+        [InlineData("radATB", "abc", "|Error in data field:\nRad-X: abc")]
         [InlineData("accTB", "0", "|Accuracy must be > 0.0 ")]
         [InlineData("accTB", "0.01", "Error...|This accuracy results in 36000 points")]
         [InlineData("mxTB", "-1", "|Fold paramter (m) must be >= zero")]

@@ -239,9 +239,9 @@ namespace SquirclePlugin
                 OKtoPLot = false;
             }
 
-            if (a < 0.0 || b < 0.0)
+            if (a <= 0.0 || b <= 0.0) // calcFunction1 divides by a and b
             {
-                MessageBox.Show(TextTranslation.Translate("Shape parameters (a, b) must be >= zero"));
+                MessageBox.Show(TextTranslation.Translate("Shape parameters (a, b) must be > zero"));
                 OKtoPLot = false;
             }
 
@@ -451,11 +451,15 @@ namespace SquirclePlugin
                     Point pt2 = new Point(x2, y2);
                     graph.DrawLine(pen2, pt1, pt2);
                 }
+                pen2.Dispose();
 
                 // The flag is cleared after one draw, so later repaints only blank the panel until
                 // Plot is pressed again.
                 plotNow = false;
             }
+            pen1.Dispose();
+            brush1.Dispose();
+            graph.Dispose();
         }
 
         CamBam.UI.ICADView view;

@@ -128,7 +128,7 @@ namespace SquirclePlugin.Tests
         [InlineData("mxTB", "-1", "|Fold paramter (m) must be >= zero")]
         [InlineData("radBTB", "0", "|Size parameters must be > zero")]
         [InlineData("n3xTB", "-1", "|Exponent parameters (n1, n2, n3) must be >= zero")]
-        [InlineData("bxTB", "-1", "|Shape parameters (a, b) must be >= zero")]
+        [InlineData("bxTB", "0", "|Shape parameters (a, b) must be > zero")]
         public void Job5_InputCheckRefusesAndStoresNothing(string field, string text, string message)
         {
             Set(field, text);

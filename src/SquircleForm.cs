@@ -177,7 +177,7 @@ namespace SquirclePlugin
                     acc = Double.Parse(accTB.Text);
                     // Converts the angular step in degrees into an arc length on the mean radius.
                     // For example, acc = 1 and ra = rb = 10 give len = 10·π/180 = 0.17453.
-                    len = Math.Round((double)(acc * (ra + rb) / 2.0f * Math.PI / 180.0f), 5);
+                    len = Math.Round(acc * (ra + rb) / 2.0f * Math.PI / 180.0f, 5);
                     edgeTB.Text = len.ToString();
                 }
                
@@ -283,14 +283,9 @@ namespace SquirclePlugin
         /// </summary>
         double calcFunction0(double angle, double n)  // regular superellipse
         {
-            double calc = 0.0;
-
-            double lamda0 = angle;
-            double arg1 = (Math.Pow(Math.Abs(Math.Cos(lamda0)), n)) / Math.Pow(ra, n);
-            double arg2 = (Math.Pow(Math.Abs(Math.Sin(lamda0)), n)) / Math.Pow(rb, n);
-            calc = Math.Pow(arg1 + arg2, -1.0 / n);
-
-            return calc;
+            double arg1 = (Math.Pow(Math.Abs(Math.Cos(angle)), n)) / Math.Pow(ra, n);
+            double arg2 = (Math.Pow(Math.Abs(Math.Sin(angle)), n)) / Math.Pow(rb, n);
+            return Math.Pow(arg1 + arg2, -1.0 / n);
         }
 
         /// <summary>
@@ -299,16 +294,10 @@ namespace SquirclePlugin
         /// </summary>
         double calcFunction1(double angle, double m, double n1, double n2, double n3)  // complex supershape
         {
-            double calc = 0.0;
+            double arg1 = (Math.Pow(Math.Abs(Math.Cos(m * angle / 4.0)), n2)) / a;
+            double arg2 = (Math.Pow(Math.Abs(Math.Sin(m * angle / 4.0)), n3)) / b;
 
-            double lamda0 = angle;
-
-            double arg1 = (Math.Pow(Math.Abs(Math.Cos(m * lamda0 / 4.0)), n2)) / a;
-            double arg2 = (Math.Pow(Math.Abs(Math.Sin(m * lamda0 / 4.0)), n3)) / b;
-
-            calc = Math.Pow(arg1 + arg2, (-n1));
-
-            return calc;
+            return Math.Pow(arg1 + arg2, (-n1));
         }
 
         /// <summary>
@@ -439,13 +428,13 @@ namespace SquirclePlugin
 
                     // ensure picture is upside right
 
-                    int x1 = xoff + (int)Math.Round((double)lineX.ElementAt(pI1) * sf / scale);
+                    int x1 = xoff + (int)Math.Round(lineX.ElementAt(pI1) * sf / scale);
                     // Screen y grows downward, so y is subtracted from ysize to keep the shape
                     // upright. sf shrinks the drawing to leave a margin.
-                    int y1 = ysize - yoff - (int)Math.Round((double)lineY.ElementAt(pI1) * sf / scale);
+                    int y1 = ysize - yoff - (int)Math.Round(lineY.ElementAt(pI1) * sf / scale);
 
-                    int x2 = xoff + (int)Math.Round((double)lineX.ElementAt(pI2) * sf / scale);
-                    int y2 = ysize - yoff - (int)Math.Round((double)lineY.ElementAt(pI2) * sf / scale);;  // screen coords
+                    int x2 = xoff + (int)Math.Round(lineX.ElementAt(pI2) * sf / scale);
+                    int y2 = ysize - yoff - (int)Math.Round(lineY.ElementAt(pI2) * sf / scale);  // screen coords
 
                     Point pt1 = new Point(x1, y1);
                     Point pt2 = new Point(x2, y2);

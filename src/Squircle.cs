@@ -26,11 +26,11 @@ namespace SquirclePlugin
             ms.Text = TextTranslation.Translate("Squircle Constructor Pro");
             // Each click builds a new form, so choosing the entry repeatedly opens several
             // independent windows.
-            ms.Click += new EventHandler(DigitizePlugin_Click);
+            ms.Click += new EventHandler(SquirclePlugin_Click);
             ui.Menus.mnuPlugins.DropDownItems.Add(ms);
         }
         
-        public static void DigitizePlugin_Click(Object source, EventArgs ev)
+        public static void SquirclePlugin_Click(Object source, EventArgs ev)
         {
             SquircleForm myform = new SquircleForm();
             // Location is applied before Show so the window opens at the stored position rather

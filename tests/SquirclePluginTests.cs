@@ -14,12 +14,12 @@ using Xunit;
 namespace SquirclePlugin.Tests
 {
     /// <summary>Drives the plug-in as the host does: InitPlugin, the menu entry, then the dialog's own controls.</summary>
-    public class JobTests : IDisposable
+    public class SquirclePluginTests : IDisposable
     {
         readonly CamBamUI ui = new CamBamUI();
         SquircleForm form;
 
-        public JobTests()
+        public SquirclePluginTests()
         {
             typeof(Params).TypeInitializer.Invoke(null, null); // the remembered settings as at start
             CamBamUI.MainUI = ui;
@@ -70,13 +70,13 @@ namespace SquirclePlugin.Tests
         List<Polyline> Drawing => ui.ActiveView.CADFile.Entities;
 
         [Fact]
-        public void Job1_InitPluginAddsOneTranslatedEntryToPluginsMenu()
+        public void InitPluginAddsOneTranslatedEntryToPluginsMenu()
         {
             Assert.Equal(new[] { "Squircle Constructor Pro" }, ui.Menus.mnuPlugins.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
         }
 
         [Fact]
-        public void Job2_EachClickOpensNewDialogAtRememberedPlaceWithRememberedSettings()
+        public void EachClickOpensNewDialogAtRememberedPlaceWithRememberedSettings()
         {
             Params.formXpos = 120;
             Params.formYpos = 80;
@@ -91,7 +91,7 @@ namespace SquirclePlugin.Tests
         }
 
         [Fact]
-        public void Job3_ShapeTypeEnablesMatchingFields()
+        public void ShapeTypeEnablesMatchingFields()
         {
             string[] complexOnly = { "mxTB", "n2xTB", "n3xTB", "axTB", "bxTB" };
             Get<RadioButton>("type1RB").Checked = true;
@@ -102,7 +102,7 @@ namespace SquirclePlugin.Tests
         }
 
         [Fact]
-        public void Job4_PlotShowsPointsAndEdgeLengthFromAccuracy()
+        public void PlotShowsPointsAndEdgeLengthFromAccuracy()
         {
             Set("accTB", "2");
             Assert.Empty(Click("plotButton"));
@@ -112,7 +112,7 @@ namespace SquirclePlugin.Tests
         }
 
         [Fact]
-        public void Job4_SpacingByEdgeLengthWorksOutAccuracy()
+        public void SpacingByEdgeLengthWorksOutAccuracy()
         {
             Get<RadioButton>("edgRB").Checked = true;
             Set("edgeTB", "1.74533");
@@ -129,7 +129,7 @@ namespace SquirclePlugin.Tests
         [InlineData("radBTB", "0", "|Size parameters must be > zero")]
         [InlineData("n3xTB", "-1", "|Exponent parameters (n1, n2, n3) must be >= zero")]
         [InlineData("bxTB", "0", "|Shape parameters (a, b) must be > zero")]
-        public void Job5_InputCheckRefusesAndStoresNothing(string field, string text, string message)
+        public void InputCheckRefusesAndStoresNothing(string field, string text, string message)
         {
             Set(field, text);
             Set("origXTB", "7");
@@ -139,7 +139,7 @@ namespace SquirclePlugin.Tests
         }
 
         [Fact]
-        public void Job5_TooManyPointsOnlyWarns()
+        public void TooManyPointsOnlyWarns()
         {
             Set("accTB", "0.05");
             Assert.Equal(new[] { "Warning...|This accuracy results in 7200 points." }, Click("makeButton"));
@@ -147,7 +147,7 @@ namespace SquirclePlugin.Tests
         }
 
         [Fact]
-        public void Job6_SimpleShapeIsClosedPolylineMovedToOrigin()
+        public void SimpleShapeIsClosedPolylineMovedToOrigin()
         {
             Set("n1xTB", "2"); // a circle of the radius
             Set("radATB", "10");
@@ -162,7 +162,7 @@ namespace SquirclePlugin.Tests
         }
 
         [Fact]
-        public void Job6_ComplexShapeIsScaledByRadii()
+        public void ComplexShapeIsScaledByRadii()
         {
             Get<RadioButton>("type1RB").Checked = true;
             Set("mxTB", "4");
@@ -176,7 +176,7 @@ namespace SquirclePlugin.Tests
         }
 
         [Fact]
-        public void Job6_ComplexShapeLargerThanAskedIsResizedToFit()
+        public void ComplexShapeLargerThanAskedIsResizedToFit()
         {
             Get<RadioButton>("type1RB").Checked = true;
             Set("n2xTB", "4");
@@ -190,7 +190,7 @@ namespace SquirclePlugin.Tests
         }
 
         [Fact]
-        public void Job7_GoodSettingsAndClosedPositionFillNextDialog()
+        public void GoodSettingsAndClosedPositionFillNextDialog()
         {
             Get<RadioButton>("type1RB").Checked = true;
             Get<RadioButton>("edgRB").Checked = true;
@@ -208,7 +208,7 @@ namespace SquirclePlugin.Tests
         }
 
         [Fact]
-        public void Job8_AboutShowsDescriptionAndVersion()
+        public void AboutShowsDescriptionAndVersion()
         {
             var shown = Click("aboutButton").Single();
             Assert.StartsWith("About...|Squircle Plugin Pro for constructing rounded squares", shown);
